@@ -17,12 +17,12 @@ public class AdScript : MonoBehaviour {
 		if(!uniqueInstance){
 			uniqueInstance = (AdScript) FindObjectOfType(typeof(AdScript));
 			
-			DontDestroyOnLoad(uniqueInstance);
 			if(!uniqueInstance){
 				GameObject container = new GameObject();
 				container.name = "AdUI";
 				uniqueInstance = container.AddComponent(typeof(AdScript)) as AdScript;
 			}	
+			DontDestroyOnLoad(uniqueInstance);
 		}
 		return uniqueInstance;
 	}
